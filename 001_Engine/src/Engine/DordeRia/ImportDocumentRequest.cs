@@ -1,0 +1,27 @@
+namespace Engine.DordeRia {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.IO;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ImportDocumentRequest", WrapperNamespace="http://ZenreZo.com/Services/v1", IsWrapped=true)]
+    public class ImportDocumentRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://ZenreZo.com/Services/v1")]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public ImportDocumentParameters ImportInput;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://ZenreZo.com/Services/v1", Order=0)]
+        public System.IO.Stream Document;
+        
+        public ImportDocumentRequest() {
+        }
+        
+        public ImportDocumentRequest(ImportDocumentParameters ImportInput, System.IO.Stream Document) {
+            this.ImportInput = ImportInput;
+            this.Document = Document;
+        }
+    }
+}
