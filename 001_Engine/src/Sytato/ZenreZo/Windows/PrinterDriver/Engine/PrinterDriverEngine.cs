@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 using System.Net;
 using Engine.Export;
 using Engine.Import;
-using Engine.General;
 using Sytato.ZenreZo.WebServices.ClientUtilities;
 using Engine.DordeRia;
 using System.Windows.Forms;
