@@ -110,21 +110,23 @@ namespace Microsoft.Web.Services2.Security.Tokens
 
         public string Created { get; private set; }
 
+        public string PasswordDigest
+        {
+            get { return ComputeDigest(Nonce, Created, Password); }
+        }
+
         /// <summary>
         /// Base64 of SHA-1 over nonce, creation time and password, as the UsernameToken profile defines it.
         /// </summary>
-        public string PasswordDigest
+        public static string ComputeDigest(byte[] nonce, string created, string password)
         {
-            get
-            {
-                byte[] created = Encoding.UTF8.GetBytes(Created);
-                byte[] password = Encoding.UTF8.GetBytes(Password ?? string.Empty);
-                byte[] all = new byte[Nonce.Length + created.Length + password.Length];
-                Nonce.CopyTo(all, 0);
-                created.CopyTo(all, Nonce.Length);
-                password.CopyTo(all, Nonce.Length + created.Length);
-                return Convert.ToBase64String(SHA1.Create().ComputeHash(all));
-            }
+            byte[] createdBytes = Encoding.UTF8.GetBytes(created);
+            byte[] passwordBytes = Encoding.UTF8.GetBytes(password ?? string.Empty);
+            byte[] all = new byte[nonce.Length + createdBytes.Length + passwordBytes.Length];
+            nonce.CopyTo(all, 0);
+            createdBytes.CopyTo(all, nonce.Length);
+            passwordBytes.CopyTo(all, nonce.Length + createdBytes.Length);
+            return Convert.ToBase64String(SHA1.Create().ComputeHash(all));
         }
     }
 }

@@ -54,7 +54,7 @@ namespace Engine.DordeRia {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public ServiceStatus Status {
             get {
                 return this.statusField;
@@ -104,7 +104,7 @@ namespace Engine.DordeRia {
         
         private bool validatedField;
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool CreateDocumentFolderAccess {
             get {
                 return this.createDocumentFolderAccessField;
@@ -115,7 +115,7 @@ namespace Engine.DordeRia {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public bool CreateDocumentPlaceholderAccess {
             get {
                 return this.createDocumentPlaceholderAccessField;
@@ -126,7 +126,7 @@ namespace Engine.DordeRia {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public bool CreateFileAccess {
             get {
                 return this.createFileAccessField;
@@ -170,7 +170,7 @@ namespace Engine.DordeRia {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public bool Validated {
             get {
                 return this.validatedField;

@@ -1,0 +1,302 @@
+// Stand-in for the ZenreZo server: a small HttpListener program on 127.0.0.1 that answers the engine's WCF
+// calls (Basic credentials), its WSE export and import calls (UsernameToken in the SOAP header) and the
+// upload pages it GETs and PUTs to, doing the work on StandInData. Requests are read with the project's own
+// Engine.DordeRia types.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
+using System.Xml;
+using System.Xml.Serialization;
+using Engine.DordeRia;
+using Microsoft.Web.Services2.Messaging;
+using Microsoft.Web.Services2.Security.Tokens;
+
+namespace ZenreZo.StandIn
+{
+    public class StandInServer : IDisposable
+    {
+        public const string ServiceNamespace = "http://ZenreZo.com/Services/v1";
+        public const string WebServiceNamespace = "http://zenrezo.com/";
+        /// <summary>The password the engine sends in place of a token's password.</summary>
+        public const string TokenPassword = "UserNameIsToken";
+        public const string BadLogin = "The user name or password is incorrect.";
+        public const string NoFile = "The file could not be found.";
+        private const string SoapNamespace = "http://schemas.xmlsoap.org/soap/envelope/";
+        private static readonly Dictionary<string, XmlSerializer> serializers = new Dictionary<string, XmlSerializer>();
+
+        private readonly HttpListener listener = new HttpListener();
+        public readonly StandInData Data;
+
+        public StandInServer(int port, string dataFile)
+        {
+            Data = StandInData.Load(dataFile);
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+        }
+
+        public void Start()
+        {
+            listener.Start();
+            new Thread(Listen) { IsBackground = true }.Start();
+        }
+
+        public void Dispose()
+        {
+            listener.Close();
+        }
+
+        private void Listen()
+        {
+            while (listener.IsListening)
+            {
+                HttpListenerContext context;
+                try
+                {
+                    context = listener.GetContext();
+                }
+                catch (Exception)
+                {
+                    return;
+                }
+                ThreadPool.QueueUserWorkItem(state => Handle(context));
+            }
+        }
+
+        private void Handle(HttpListenerContext context)
+        {
+            try
+            {
+                lock (Data)
+                {
+                    Dispatch(context);
+                }
+            }
+            catch (Exception e)
+            {
+                Fault(context, e.Message);
+            }
+            context.Response.Close();
+        }
+
+        private void Dispatch(HttpListenerContext context)
+        {
+            HttpListenerRequest request = context.Request;
+            string cookieName = Data.Settings["CookieName"];
+            Cookie cookie = request.Cookies[cookieName];
+            string session = cookie != null ? cookie.Value : Guid.NewGuid().ToString("N");
+            context.Response.AppendHeader("Set-Cookie", cookieName + "=" + session + "; path=/");
+            string page = request.Url.Segments[request.Url.Segments.Length - 1];
+
+            if (request.HttpMethod == "GET")
+            {
+                Text(context, Page(page));
+            }
+            else
+            {
+                Soap(context);
+            }
+        }
+
+        private string Page(string page)
+        {
+            switch (page)
+            {
+                case "PrinterUploadPdfConversionCheck.asp":
+                    return Data.Settings["PdfConversion"];
+                case "PrinterUploadVersionCheck.asp":
+                    return Data.Settings["UploadVersion"];
+                case "PrinterUploadVersionCheckDotNet.asp":
+                    return Data.Settings["DotNetVersion"];
+                case "PrinterUploadEntropyKey.asp":
+                    return Data.Settings["EntropyKey"];
+            }
+            throw new InvalidOperationException("No page " + page);
+        }
+
+        private void Soap(HttpListenerContext context)
+        {
+            string action = (context.Request.Headers["SOAPAction"] ?? string.Empty).Trim('"');
+            string operation = action.Substring(action.LastIndexOf('/') + 1);
+            XmlDocument envelope = new XmlDocument();
+            envelope.Load(context.Request.InputStream);
+            XmlElement call = envelope.GetElementsByTagName("Body", SoapNamespace)[0].ChildNodes.OfType<XmlElement>().FirstOrDefault();
+
+            if (action.StartsWith(ServiceNamespace))
+            {
+                string[] credentials = BasicCredentials(context.Request);
+                if (credentials == null)
+                {
+                    context.Response.StatusCode = 401;
+                    context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"ZenreZo\"");
+                    return;
+                }
+                object result = WcfOperation(operation, call, credentials);
+                Reply(context, operation, ServiceNamespace, w => Serializer(result.GetType(), operation + "Result").Serialize(w, result));
+            }
+            else
+            {
+                string result = WebServiceOperation(operation, call, envelope);
+                Reply(context, operation, WebServiceNamespace, w =>
+                {
+                    w.WriteStartElement(operation + "Result", WebServiceNamespace);
+                    w.WriteRaw(result);
+                    w.WriteEndElement();
+                });
+            }
+        }
+
+        private object WcfOperation(string operation, XmlElement call, string[] credentials)
+        {
+            StandInUser user = Data.Users.Find(u => u.Login == credentials[0] && u.Password == credentials[1]);
+            if (user != null && operation == "ValidateUserToken23")
+            {
+                // A sign-in by password issues the token that later signs in alone.
+                user.Token = Guid.NewGuid().ToString();
+            }
+            if (user == null && credentials[1] == TokenPassword)
+            {
+                user = Data.Users.Find(u => u.Token != null && u.Token == credentials[0]);
+            }
+
+            switch (operation)
+            {
+                case "ValidateUserToken23":
+                    return ValidateUserToken23(user);
+            }
+            throw new NotSupportedException("No operation " + operation);
+        }
+
+        private static ValidateUserToken23Response ValidateUserToken23(StandInUser user)
+        {
+            ValidateUserToken23Response response = new ValidateUserToken23Response();
+            if (user == null)
+            {
+                return Fail(response, BadLogin);
+            }
+            response.Validated = true;
+            response.UserName = user.Login;
+            response.Password = user.Password;
+            response.UserToken = user.Token;
+            response.CreateFileAccess = user.CreateFileAccess;
+            response.CreateDocumentPlaceholderAccess = user.CreateDocumentPlaceholderAccess;
+            response.CreateDocumentFolderAccess = user.CreateDocumentFolderAccess;
+            return Ok(response);
+        }
+
+        private string WebServiceOperation(string operation, XmlElement call, XmlDocument envelope)
+        {
+            switch (operation)
+            {
+                case "ValidateUserToken":
+                    return XmlConvert.ToString(WseUser(envelope, "urn:ZenreZoExport") != null);
+            }
+            throw new NotSupportedException("No operation " + operation);
+        }
+
+        /// <summary>
+        /// The user whose UsernameToken digest matches, when the message is addressed to the given service.
+        /// </summary>
+        private StandInUser WseUser(XmlDocument envelope, string destination)
+        {
+            XmlElement to = (XmlElement)envelope.GetElementsByTagName("To", SoapEnvelopeWriter.AddressingNamespace)[0];
+            XmlElement token = (XmlElement)envelope.GetElementsByTagName("UsernameToken", SoapEnvelopeWriter.SecurityNamespace)[0];
+            if (to == null || to.InnerText != destination || token == null)
+            {
+                return null;
+            }
+            StandInUser user = Data.FindUser(token["Username", SoapEnvelopeWriter.SecurityNamespace].InnerText);
+            byte[] nonce = Convert.FromBase64String(token["Nonce", SoapEnvelopeWriter.SecurityNamespace].InnerText);
+            string created = token["Created", SoapEnvelopeWriter.UtilityNamespace].InnerText;
+            string digest = token["Password", SoapEnvelopeWriter.SecurityNamespace].InnerText;
+            return user != null && UsernameToken.ComputeDigest(nonce, created, user.Password) == digest ? user : null;
+        }
+
+        private static string[] BasicCredentials(HttpListenerRequest request)
+        {
+            string header = request.Headers["Authorization"];
+            if (header == null || !header.StartsWith("Basic "))
+            {
+                return null;
+            }
+            string pair = Encoding.UTF8.GetString(Convert.FromBase64String(header.Substring(6)));
+            int colon = pair.IndexOf(':');
+            return new[] { pair.Substring(0, colon), pair.Substring(colon + 1) };
+        }
+
+        private static T Ok<T>(T response) where T : ServiceResponseLeaf
+        {
+            response.Status = ServiceStatus.Successful;
+            response.Errors = new ServiceError[0];
+            return response;
+        }
+
+        private static T Fail<T>(T response, string message) where T : ServiceResponseLeaf
+        {
+            response.Status = ServiceStatus.Failed;
+            response.Errors = new[] { new ServiceError { Message = message } };
+            return response;
+        }
+
+        public static XmlSerializer Serializer(Type type, string elementName)
+        {
+            string key = type.FullName + "/" + elementName;
+            if (!serializers.ContainsKey(key))
+            {
+                serializers[key] = new XmlSerializer(type, new XmlRootAttribute(elementName) { Namespace = ServiceNamespace });
+            }
+            return serializers[key];
+        }
+
+        private static void Reply(HttpListenerContext context, string operation, string ns, Action<XmlWriter> writeResult)
+        {
+            WriteEnvelope(context, 200, w =>
+            {
+                w.WriteStartElement(operation + "Response", ns);
+                writeResult(w);
+                w.WriteEndElement();
+            });
+        }
+
+        private static void Fault(HttpListenerContext context, string message)
+        {
+            WriteEnvelope(context, 500, w =>
+            {
+                w.WriteStartElement("soap", "Fault", SoapNamespace);
+                w.WriteElementString("faultcode", "soap:Server");
+                w.WriteElementString("faultstring", message);
+                w.WriteEndElement();
+            });
+        }
+
+        private static void WriteEnvelope(HttpListenerContext context, int status, Action<XmlWriter> writeBody)
+        {
+            MemoryStream buffer = new MemoryStream();
+            using (XmlWriter w = XmlWriter.Create(buffer, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
+            {
+                w.WriteStartElement("soap", "Envelope", SoapNamespace);
+                w.WriteStartElement("soap", "Body", SoapNamespace);
+                writeBody(w);
+                w.WriteEndElement();
+                w.WriteEndElement();
+            }
+            context.Response.StatusCode = status;
+            context.Response.ContentType = "text/xml; charset=utf-8";
+            Write(context, buffer.ToArray());
+        }
+
+        private static void Text(HttpListenerContext context, string text)
+        {
+            context.Response.ContentType = "text/plain";
+            Write(context, Encoding.UTF8.GetBytes(text));
+        }
+
+        private static void Write(HttpListenerContext context, byte[] bytes)
+        {
+            context.Response.ContentLength64 = bytes.Length;
+            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+        }
+    }
+}
