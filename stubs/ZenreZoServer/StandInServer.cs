@@ -165,8 +165,21 @@ namespace ZenreZo.StandIn
             {
                 case "ValidateUserToken23":
                     return ValidateUserToken23(user);
+                case "ExportTemplates":
+                    return ExportTemplates(user);
+                case "ImportFile":
+                    return ImportFile(Read<ImportFileRequest>(call), user);
+                case "ExportFileList":
+                    return ExportFileList(Read<ExportFileListRequest>(call), user);
+                case "ExportFile":
+                    return ExportFile(Read<ExportFileRequest>(call), user);
             }
             throw new NotSupportedException("No operation " + operation);
+        }
+
+        private static T Read<T>(XmlElement call)
+        {
+            return (T)Serializer(typeof(T), "request").Deserialize(new XmlNodeReader(call["request", ServiceNamespace]));
         }
 
         private static ValidateUserToken23Response ValidateUserToken23(StandInUser user)
@@ -186,14 +199,235 @@ namespace ZenreZo.StandIn
             return Ok(response);
         }
 
+        private ExportTemplatesResponse ExportTemplates(StandInUser user)
+        {
+            ExportTemplatesResponse response = new ExportTemplatesResponse();
+            if (user == null)
+            {
+                return Fail(response, BadLogin);
+            }
+            response.Templates = Data.Templates.Select(t => Ok(new ExportTemplateResponse { ZenreZoId = t.Id, Type = t.Type, Description = t.Description })).ToArray();
+            return Ok(response);
+        }
+
+        /// <summary>
+        /// Without FileId a new file is made from the fields sent; with it, the Dividers sent make folders and
+        /// placeholders in that file. Errors stand at the level where the work failed.
+        /// </summary>
+        private ImportFileResponse ImportFile(ImportFileRequest request, StandInUser user)
+        {
+            ImportFileResponse response = Ok(new ImportFileResponse());
+            if (user == null)
+            {
+                return Fail(response, BadLogin);
+            }
+            StoredFile file;
+            if (request.FileId == null)
+            {
+                FileType type = request is ImportClosingFileRequest ? FileType.Closing : FileType.Listing;
+                if (!user.CreateFileAccess)
+                {
+                    return Fail(response, "User does not have permission to create files.");
+                }
+                if ((request.Templates ?? new TemplateData[0]).Any(t => !Data.Templates.Exists(known => known.Id == t.ID && known.Type == type)))
+                {
+                    return Fail(response, "User does not have permission to use selected template.");
+                }
+                file = new StoredFile { Id = Data.NextId("F-"), Type = type, Fields = request };
+                Data.Files.Add(file);
+            }
+            else
+            {
+                file = Data.FindFile(request.FileId);
+                if (file == null)
+                {
+                    Fail(response, NoFile);
+                }
+            }
+            response.ZenreZoId = file == null ? null : file.Id;
+            if (request.Dividers != null)
+            {
+                response.Dividers = Ok(new ImportDividersResponse());
+                response.Dividers.Dividers = (file == null ? new ImportDividerRequest[0] : request.Dividers).Select(d => ImportDivider(file, d, user, response.Dividers)).ToArray();
+            }
+            response.SubmittedData = request;
+            if (response.Errors.Length > 0 || (response.Dividers != null && (response.Dividers.Errors.Length > 0 || response.Dividers.Dividers.Any(d => d.Status == ServiceStatus.Failed))))
+            {
+                response.Status = ServiceStatus.Failed;
+            }
+            return response;
+        }
+
+        private ImportDividerResponse ImportDivider(StoredFile file, ImportDividerRequest request, StandInUser user, ImportDividersResponse dividers)
+        {
+            ImportDividerResponse response = Ok(new ImportDividerResponse());
+            response.PlaceHolders = new ImportPlaceHolderResponse[0];
+            StoredFolder folder = null;
+            if (request.DividerId != null)
+            {
+                folder = file.Folders.Find(f => f.Id == request.DividerId);
+                if (folder == null)
+                {
+                    return Fail(response, "The folder could not be found.");
+                }
+            }
+            else if (!user.CreateDocumentFolderAccess)
+            {
+                Fail(dividers, "Party is not authorized to create a new divider.");
+                return response;
+            }
+            else if (string.IsNullOrEmpty(request.Description))
+            {
+                return Fail(response, "A new folder needs a description.");
+            }
+            else
+            {
+                folder = new StoredFolder { Id = Data.NextId("D-"), Description = request.Description };
+                file.Folders.Add(folder);
+            }
+            response.ZenreZoId = folder.Id;
+            response.PlaceHolders = (request.PlaceHolders ?? new ImportPlaceHolderRequest[0]).Select(p => ImportPlaceHolder(folder, p, user)).ToArray();
+            if (response.PlaceHolders.Any(p => p.Status == ServiceStatus.Failed))
+            {
+                response.Status = ServiceStatus.Failed;
+            }
+            return response;
+        }
+
+        private ImportPlaceHolderResponse ImportPlaceHolder(StoredFolder folder, ImportPlaceHolderRequest request, StandInUser user)
+        {
+            ImportPlaceHolderResponse response = new ImportPlaceHolderResponse();
+            if (!user.CreateDocumentPlaceholderAccess)
+            {
+                return Fail(response, "User is not authorized to create a new placeholder.");
+            }
+            if (string.IsNullOrEmpty(request.Description))
+            {
+                return Fail(response, "A new placeholder needs a description.");
+            }
+            StoredPlaceholder placeholder = new StoredPlaceholder { Id = Data.NextId("P-"), Description = request.Description, ImportCode = request.ImportCode };
+            folder.Placeholders.Add(placeholder);
+            response.ZenreZoId = placeholder.Id;
+            return Ok(response);
+        }
+
+        private ExportFileListsResponse ExportFileList(ExportFileListRequest request, StandInUser user)
+        {
+            ExportFileListsResponse response = new ExportFileListsResponse();
+            if (user == null)
+            {
+                return Fail(response, BadLogin);
+            }
+            response.Files = Data.Files.Where(f => Matches(f, request)).Select(f => new ExportFileListResponse
+            {
+                FileId = f.Id,
+                FileNumber = f.Fields.FileNumber,
+                FileType = f.Type,
+                FileTypeSpecified = true,
+                Address = new StreetAddressRecord { m_fullAddress = f.Fields.AddressLine1 },
+                AddressLine2 = f.Fields.AddressLine2,
+                CityStateZip = f.Fields.City + ", " + f.Fields.State + " " + f.Fields.ZipCode,
+                FileStatusDescription = f.Fields.FileStatus.ToString(),
+                MlsNumber = f.Fields.MlsNumber,
+                EscrowNumber = Closing(f).EscrowNumber,
+                TitleNumber = Closing(f).TitleNumber
+            }).ToArray();
+            response.FileCount = response.Files.Length;
+            response.SubmittedData = request;
+            return Ok(response);
+        }
+
+        private static ImportClosingFileRequest Closing(StoredFile file)
+        {
+            return file.Fields as ImportClosingFileRequest ?? new ImportClosingFileRequest();
+        }
+
+        /// <summary>
+        /// Every criterion the request specifies must match; text matches when the file's field contains it,
+        /// whatever the case. The stand-in keeps no parties, so a party criterion matches no file.
+        /// </summary>
+        private static bool Matches(StoredFile file, ExportFileListRequest request)
+        {
+            return (!request.FileTypeSpecified || request.FileType == file.Type)
+                && (!request.FileStatusSpecified || request.FileStatus == file.Fields.FileStatus)
+                && Contains(file.Fields.AddressLine1, request.Address)
+                && Contains(file.Fields.City, request.City)
+                && Contains(file.Fields.State, request.State)
+                && Contains(file.Fields.ZipCode, request.Zip)
+                && Contains(file.Fields.FileNumber, request.FileNumber)
+                && Contains(file.Fields.MlsNumber, request.MlsNumber)
+                && Contains(Closing(file).EscrowNumber, request.EscrowNumber)
+                && Contains(Closing(file).TitleNumber, request.TitleNumber)
+                && Contains(null, request.PartyFirstName)
+                && Contains(null, request.PartyLastName)
+                && Contains(null, request.CompanyName);
+        }
+
+        private static bool Contains(string field, string criterion)
+        {
+            return criterion == null || (field != null && field.IndexOf(criterion, StringComparison.OrdinalIgnoreCase) >= 0);
+        }
+
+        private ExportFileResponse ExportFile(ExportFileRequest request, StandInUser user)
+        {
+            ExportFileResponse response = new ExportFileResponse();
+            StoredFile file = Data.FindFile(request.FileId);
+            if (user == null || file == null)
+            {
+                return Fail(response, user == null ? BadLogin : NoFile);
+            }
+            if (request.IncludeDocDividersAndPlaceHolders)
+            {
+                response.Dividers = Ok(new ExportDocDividersResponse());
+                response.Dividers.Dividers = file.Folders.Select(folder => Ok(new ExportDocDividerResponse
+                {
+                    DividerId = folder.Id,
+                    Description = folder.Description,
+                    PlaceHolders = folder.Placeholders.Select(p => new PlaceholderInformation { PlaceholderId = p.Id, Description = p.Description }).ToArray()
+                })).ToArray();
+            }
+            return Ok(response);
+        }
+
         private string WebServiceOperation(string operation, XmlElement call, XmlDocument envelope)
         {
             switch (operation)
             {
                 case "ValidateUserToken":
                     return XmlConvert.ToString(WseUser(envelope, "urn:ZenreZoExport") != null);
+                case "DocumentList":
+                    return DocumentList(WseUser(envelope, "urn:ZenreZoExport"), call["projectID", WebServiceNamespace].InnerText);
             }
             throw new NotSupportedException("No operation " + operation);
+        }
+
+        private string DocumentList(StandInUser user, string fileId)
+        {
+            StoredFile file = Data.FindFile(fileId);
+            if (user == null || file == null)
+            {
+                throw new UnauthorizedAccessException(user == null ? "The security token could not be authenticated or authorized" : NoFile);
+            }
+            XmlDocument list = new XmlDocument();
+            XmlElement documents = list.CreateElement("Documents", WebServiceNamespace);
+            documents.SetAttribute("FileId", file.Id);
+            foreach (StoredFolder folder in file.Folders)
+            {
+                foreach (StoredPlaceholder placeholder in folder.Placeholders)
+                {
+                    foreach (StoredDocument stored in placeholder.Documents)
+                    {
+                        XmlElement document = list.CreateElement("Document", WebServiceNamespace);
+                        document.SetAttribute("Id", stored.Id);
+                        document.SetAttribute("Name", stored.Name);
+                        document.SetAttribute("Description", stored.Description);
+                        document.SetAttribute("DividerId", folder.Id);
+                        document.SetAttribute("PlaceholderId", placeholder.Id);
+                        documents.AppendChild(document);
+                    }
+                }
+            }
+            return documents.OuterXml;
         }
 
         /// <summary>
