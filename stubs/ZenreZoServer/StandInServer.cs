@@ -29,6 +29,8 @@ namespace ZenreZo.StandIn
         private static readonly Dictionary<string, XmlSerializer> serializers = new Dictionary<string, XmlSerializer>();
 
         private readonly HttpListener listener = new HttpListener();
+        /// <summary>The bytes PUT to the upload folder, by session and file name.</summary>
+        private readonly Dictionary<string, byte[]> uploads = new Dictionary<string, byte[]>();
         public readonly StandInData Data;
 
         public StandInServer(int port, string dataFile)
@@ -92,7 +94,14 @@ namespace ZenreZo.StandIn
 
             if (request.HttpMethod == "GET")
             {
-                Text(context, Page(page));
+                Text(context, page == "PrinterUploadWrapper.asp" ? UploadWrapper(request.QueryString, session) : Page(page));
+            }
+            else if (request.HttpMethod == "PUT")
+            {
+                MemoryStream content = new MemoryStream();
+                request.InputStream.CopyTo(content);
+                uploads[session + "/" + page] = content.ToArray();
+                Text(context, "OK");
             }
             else
             {
@@ -116,6 +125,34 @@ namespace ZenreZo.StandIn
             throw new InvalidOperationException("No page " + page);
         }
 
+        /// <summary>
+        /// Files an upload PUT in this session into the placeholder of the numbered file whose import code is
+        /// given ("[2]"), else into the user's inbox ("[1]").
+        /// </summary>
+        private string UploadWrapper(System.Collections.Specialized.NameValueCollection query, string session)
+        {
+            StandInUser user = Data.FindUser(query["Login"]);
+            if (user == null)
+            {
+                return "Failed: Login not valid";
+            }
+            byte[] content;
+            if (!uploads.TryGetValue(session + "/" + query["File"], out content))
+            {
+                return "Failed: File not found";
+            }
+            StoredDocument document = new StoredDocument { Id = Data.NextId("DOC-"), Name = query["Name"], Description = query["Name"], Content = content };
+            StoredFile file = Data.Files.Find(f => f.Fields.FileNumber == query["FileNumber"]);
+            StoredPlaceholder placeholder = file == null || string.IsNullOrEmpty(query["DocImportCode"]) ? null : Data.FindPlaceholder(file, p => p.ImportCode == query["DocImportCode"]);
+            if (placeholder == null)
+            {
+                user.Inbox.Add(document);
+                return "Uploaded to inbox [1]";
+            }
+            placeholder.Documents.Add(document);
+            return "Uploaded to placeholder [2]";
+        }
+
         private void Soap(HttpListenerContext context)
         {
             string action = (context.Request.Headers["SOAPAction"] ?? string.Empty).Trim('"');
@@ -133,7 +170,13 @@ namespace ZenreZo.StandIn
                     context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"ZenreZo\"");
                     return;
                 }
-                object result = WcfOperation(operation, call, credentials);
+                object result = WcfOperation(operation, call, credentials, envelope);
+                if (result is ImportDocumentResponseParameters)
+                {
+                    WriteEnvelope(context, 200, w => w.WriteElementString(operation + "Response", ServiceNamespace, string.Empty),
+                        w => Serializer(typeof(ImportDocumentResponseParameters), "ImportOutput").Serialize(w, result));
+                    return;
+                }
                 Reply(context, operation, ServiceNamespace, w => Serializer(result.GetType(), operation + "Result").Serialize(w, result));
             }
             else
@@ -148,7 +191,7 @@ namespace ZenreZo.StandIn
             }
         }
 
-        private object WcfOperation(string operation, XmlElement call, string[] credentials)
+        private object WcfOperation(string operation, XmlElement call, string[] credentials, XmlDocument envelope)
         {
             StandInUser user = Data.Users.Find(u => u.Login == credentials[0] && u.Password == credentials[1]);
             if (user != null && operation == "ValidateUserToken23")
@@ -173,6 +216,10 @@ namespace ZenreZo.StandIn
                     return ExportFileList(Read<ExportFileListRequest>(call), user);
                 case "ExportFile":
                     return ExportFile(Read<ExportFileRequest>(call), user);
+                case "ImportDocument":
+                    XmlNode input = envelope.GetElementsByTagName("ImportInput", ServiceNamespace)[0];
+                    return ImportDocument((ImportDocumentParameters)Serializer(typeof(ImportDocumentParameters), "ImportInput").Deserialize(new XmlNodeReader(input)),
+                        Convert.FromBase64String(call["Document", ServiceNamespace].InnerText), user);
             }
             throw new NotSupportedException("No operation " + operation);
         }
@@ -389,6 +436,26 @@ namespace ZenreZo.StandIn
             return Ok(response);
         }
 
+        /// <summary>
+        /// Keeps the uploaded bytes as a document of the placeholder that the header names.
+        /// </summary>
+        private ImportDocumentResponseParameters ImportDocument(ImportDocumentParameters input, byte[] content, StandInUser user)
+        {
+            ImportDocumentResponseParameters response = new ImportDocumentResponseParameters { Successful = false, SuccessfulSpecified = true };
+            StoredFile file = Data.FindFile(input.FileId);
+            StoredPlaceholder placeholder = file == null ? null : Data.FindPlaceholder(file, p => p.Id == input.PlaceHolderId);
+            if (user == null || placeholder == null)
+            {
+                response.ErrorMessage = user == null ? BadLogin : "The placeholder could not be found in the file.";
+                return response;
+            }
+            StoredDocument document = new StoredDocument { Id = Data.NextId("DOC-"), Name = Path.GetFileName(input.FileName), Description = input.Description, Content = content };
+            placeholder.Documents.Add(document);
+            response.ZenreZoId = document.Id;
+            response.Successful = true;
+            return response;
+        }
+
         private string WebServiceOperation(string operation, XmlElement call, XmlDocument envelope)
         {
             switch (operation)
@@ -397,6 +464,13 @@ namespace ZenreZo.StandIn
                     return XmlConvert.ToString(WseUser(envelope, "urn:ZenreZoExport") != null);
                 case "DocumentList":
                     return DocumentList(WseUser(envelope, "urn:ZenreZoExport"), call["projectID", WebServiceNamespace].InnerText);
+                case "Company":
+                case "Contact":
+                case "Document":
+                case "File":
+                case "StatusItem":
+                case "Task":
+                    return Import(operation, call, envelope);
             }
             throw new NotSupportedException("No operation " + operation);
         }
@@ -428,6 +502,55 @@ namespace ZenreZo.StandIn
                 }
             }
             return documents.OuterXml;
+        }
+
+        /// <summary>
+        /// Parses and keeps the XML string an import operation is sent; File also files its documents. Calls
+        /// through the WSE proxy carry a UsernameToken, which must match a user.
+        /// </summary>
+        private string Import(string operation, XmlElement call, XmlDocument envelope)
+        {
+            if (envelope.GetElementsByTagName("Security", SoapEnvelopeWriter.SecurityNamespace).Count > 0 && WseUser(envelope, "urn:ZenreZoImport") == null)
+            {
+                throw new UnauthorizedAccessException("The security token could not be authenticated or authorized");
+            }
+            XmlDocument sent = new XmlDocument();
+            sent.LoadXml(call.FirstChild.InnerText);
+            string id = Data.NextId("IMP-");
+            if (operation == "File")
+            {
+                ImportFileDetails(sent);
+                Data.Imports.Add(sent);
+                return id;
+            }
+            Data.Imports.Add(sent);
+            return "<Imported xmlns=\"" + WebServiceNamespace + "\" Id=\"" + id + "\" />";
+        }
+
+        private void ImportFileDetails(XmlDocument details)
+        {
+            XmlNamespaceManager ns = new XmlNamespaceManager(details.NameTable);
+            ns.AddNamespace("z", "http://www.zenrezo.com/Projects_Detailed.xsd");
+            foreach (XmlElement entry in details.SelectNodes("/z:FileDetails/z:File", ns))
+            {
+                StoredFile file = Data.FindFile(entry.GetAttribute("ProjectID"));
+                foreach (XmlElement document in entry.SelectNodes("z:Divider/z:Document", ns))
+                {
+                    StoredPlaceholder placeholder = file == null ? null : Data.FindPlaceholder(file, p => p.Id == document.GetAttribute("PlaceHolderID"));
+                    if (placeholder == null)
+                    {
+                        throw new InvalidOperationException("The file " + entry.GetAttribute("ProjectID") + " has no placeholder " + document.GetAttribute("PlaceHolderID") + ".");
+                    }
+                    XmlNode physical = document.SelectSingleNode("z:PhysicalDocument", ns);
+                    placeholder.Documents.Add(new StoredDocument
+                    {
+                        Id = Data.NextId("DOC-"),
+                        Name = document.SelectSingleNode("z:OrgFileName", ns).InnerText,
+                        Description = document.SelectSingleNode("z:Description", ns).InnerText,
+                        Content = physical == null ? new byte[0] : Convert.FromBase64String(physical.InnerText)
+                    });
+                }
+            }
         }
 
         /// <summary>
@@ -505,12 +628,18 @@ namespace ZenreZo.StandIn
             });
         }
 
-        private static void WriteEnvelope(HttpListenerContext context, int status, Action<XmlWriter> writeBody)
+        private static void WriteEnvelope(HttpListenerContext context, int status, Action<XmlWriter> writeBody, Action<XmlWriter> writeHeader = null)
         {
             MemoryStream buffer = new MemoryStream();
             using (XmlWriter w = XmlWriter.Create(buffer, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
             {
                 w.WriteStartElement("soap", "Envelope", SoapNamespace);
+                if (writeHeader != null)
+                {
+                    w.WriteStartElement("soap", "Header", SoapNamespace);
+                    writeHeader(w);
+                    w.WriteEndElement();
+                }
                 w.WriteStartElement("soap", "Body", SoapNamespace);
                 writeBody(w);
                 w.WriteEndElement();

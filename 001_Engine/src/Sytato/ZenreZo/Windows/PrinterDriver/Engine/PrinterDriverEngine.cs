@@ -1452,6 +1452,7 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
             httpWebRequestStreamWriter = httpWebResponse.GetResponseStream();
             httpWebResponseStreamReader = new System.IO.StreamReader(httpWebRequestStreamWriter);
             result = httpWebResponseStreamReader.ReadToEnd();
+            httpWebResponse.Close();
 
             // Values are appended without URL encoding, so a name containing '&', '#' or spaces
             // changes the query.
