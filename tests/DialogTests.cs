@@ -72,14 +72,23 @@ public class DialogTests
         Assert.Equal("Enter your password.", errors.GetError(password));
     }
 
+    /// <summary>
+    /// As the example host does it; shown, because the date pickers give the Text that the dates rule parses
+    /// only then.
+    /// </summary>
+    private static CreateFileForm ShownCreateFileForm(PrinterDriverEngine engine)
+    {
+        CreateFileForm form = new CreateFileForm(ref engine);
+        form.PopulateForm(ref engine);
+        form.Show();
+        return form;
+    }
+
     [Fact]
     public void CreateFileFormFollowsTheTypeAndCreatesTheFile()
     {
         PrinterDriverEngine engine = StandInFixture.SignedIn();
-        CreateFileForm form = new CreateFileForm(ref engine);
-        form.PopulateForm(ref engine);
-        // The date pickers give their Text, which the dates rule parses, once shown.
-        form.Show();
+        CreateFileForm form = ShownCreateFileForm(engine);
         ListView templates = Field<ListView>(form, "TemplateListView");
         Assert.Equal("T-100 T-101", templates.Items[0].Tag + " " + templates.Items[1].Tag);
         Assert.Equal(2, templates.Items.Count);
@@ -112,10 +121,7 @@ public class DialogTests
     public void CreateFileValidationGivesTheBulletMessages()
     {
         PrinterDriverEngine engine = StandInFixture.SignedIn();
-        CreateFileForm form = new CreateFileForm(ref engine);
-        form.PopulateForm(ref engine);
-        // The date pickers give their Text, which the dates rule parses, once shown.
-        form.Show();
+        CreateFileForm form = ShownCreateFileForm(engine);
 
         Field<TextBox>(form, "ZipTextBox").Text = "9361";
         Field<TextBox>(form, "SellingPriceTextBox").Text = "12x";
