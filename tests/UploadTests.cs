@@ -53,8 +53,9 @@ public class UploadTests
         File.Delete("ZenreZoCookie.log");
 
         Assert.Equal("Your document has been uploaded to the specified placeholder.",
-            engine.UploadViaHttp(Document(7, 8), "Closing statement", "jsmith", "3", "1000", "HTTP", false));
+            engine.UploadViaHttp(Document(7, 8), "Smith & Jones #2 deed", "jsmith", "3", "1000", "HTTP", false));
         Assert.Equal(new byte[] { 7, 8 }, placeholder.Documents[0].Content);
+        Assert.Equal("Smith & Jones #2 deed", placeholder.Documents[0].Name);
         Assert.Equal("Your document has been uploaded to the Inbox.",
             engine.UploadViaHttp(Document(9), "Loose page", "jsmith", "3", "1000", "NONE", true));
         Assert.Equal("Loose page", standIn.Server.Data.FindUser("jsmith").Inbox[0].Name);

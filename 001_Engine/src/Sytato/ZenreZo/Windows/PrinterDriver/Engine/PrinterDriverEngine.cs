@@ -1454,15 +1454,14 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
             result = httpWebResponseStreamReader.ReadToEnd();
             httpWebResponse.Close();
 
-            // Values are appended without URL encoding, so a name containing '&', '#' or spaces
-            // changes the query.
+            // Each value is escaped for the query string.
             string querystring = "?";
-            querystring += "File=" + tempFileName;
-            querystring += "&Login=" + login;
-            querystring += "&Name=" + documentName;
-            querystring += "&PermissionKey=" + permissionKey;
-            querystring += "&FileNumber=" + fileNumber;
-            querystring += "&DocImportCode=" + placeholderImportCode;
+            querystring += "File=" + Uri.EscapeDataString(tempFileName);
+            querystring += "&Login=" + Uri.EscapeDataString(login);
+            querystring += "&Name=" + Uri.EscapeDataString(documentName);
+            querystring += "&PermissionKey=" + Uri.EscapeDataString(permissionKey);
+            querystring += "&FileNumber=" + Uri.EscapeDataString(fileNumber);
+            querystring += "&DocImportCode=" + Uri.EscapeDataString(placeholderImportCode);
             if (convertToPdf)
             {
                 querystring += "&ConvertToPdf=True";
