@@ -17,7 +17,7 @@ public class FileTests
 
     private static string CreateFile(PrinterDriverEngine engine, string type, string template, string city, string zip)
     {
-        XmlDocument created = engine.CreateNewFile(type, type == "Closing" ? "Open" : "Active", template, "400 Oak Ave", "Unit 2", "Condo",
+        XmlDocument created = engine.CreateNewFile(type, type == "Closing" ? "Open" : "Active", template, "400 Oak Ave", "Unit 2", "Vacant",
             city, "CA", zip, "FN-" + zip, "ESC-" + zip, "TTL-" + zip, "MLS-" + zip, 250000.5, 200000,
             new DateTime(2026, 1, 5), new DateTime(2026, 3, 1), new DateTime(2026, 1, 2));
         return created.SelectSingleNode("//*[local-name()='ZenreZoId']").InnerText;
@@ -44,7 +44,7 @@ public class FileTests
         Assert.Equal("Fresno", closingFields.City);
         Assert.Equal(250000.5m, closingFields.SellingPrice);
         Assert.Equal("ESC-93650", closingFields.EscrowNumber);
-        Assert.Equal(PropertyType.Condo, closingFields.PropertyType);
+        Assert.Equal(PropertyType.VacantLand, closingFields.PropertyType);
         Assert.Equal(FileType.Listing, listing.Type);
         Assert.Equal(FileStatus.Active, listing.Fields.FileStatus);
         Assert.Equal(new DateTime(2026, 3, 1), listing.Fields.ListingExpireDate);

@@ -857,8 +857,7 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
                     break;
             }
 
-            // Unmatched text maps to Other. The list at propertyTypes offers "Vacant", which is
-            // not "Vacant Land", so that choice maps to Other.
+            // Unmatched text maps to Other.
             switch (PropertyTypeStr)
             {
                 case "Single Family":
@@ -900,7 +899,7 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
                 case "Unimproved Property":
                     request.PropertyType = global::Engine.DordeRia.PropertyType.UnimprovedProperty;
                     break;
-                case "Vacant Land":
+                case "Vacant":
                     request.PropertyType = global::Engine.DordeRia.PropertyType.VacantLand;
                     break;
                 default:
@@ -1083,7 +1082,7 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
                 case "Unimproved Property":
                     request.PropertyType = global::Engine.DordeRia.PropertyType.UnimprovedProperty;
                     break;
-                case "Vacant Land":
+                case "Vacant":
                     request.PropertyType = global::Engine.DordeRia.PropertyType.VacantLand;
                     break;
                 default:
