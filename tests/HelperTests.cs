@@ -43,6 +43,12 @@ public class HelperTests
         Assert.Equal("Home", reread.GetKeyValue("Printer"));
         Assert.Equal("", reread.GetKeyValue("Format"));
         Assert.Equal("", reread.GetKeyValue("Absent"));
+
+        File.WriteAllText(file, "<configuration><appSettings><!-- printer --><clear /><add key=\"Printer\" value=\"Office\" /></appSettings></configuration>");
+        Configuration commented = new Configuration(file);
+        commented.UpdateKey("Printer", "Home");
+        commented.DeleteKey("Absent");
+        Assert.Equal("Home", commented.GetKeyValue("Printer"));
     }
 
     [Fact]
@@ -55,8 +61,11 @@ public class HelperTests
         XmlDocumentWriter writer = new XmlDocumentWriter();
         writer.AddElements("jsmith", "F-1", "D-1", "P-1", "Deed", "deed.tif", image, "1001", "DEED", true);
         writer.AddElements("jsmith", "F-2", "D-2", "P-2", "Title", "title.tif", image, "1002", "TITLE", false);
+        Assert.ThrowsAny<Exception>(() => new XmlDocumentWriter().AddElements("jsmith", "F-3", "D-3", "P-3", "Lost", "lost.tif", image + ".missing", "1003", "LOST", false));
+        File.Delete(@"C:\Temp\Testing.xml");
         XmlDocument doc = new XmlDocument();
         doc.LoadXml(writer.DumpXmlFile());
+        Assert.False(File.Exists(@"C:\Temp\Testing.xml"));
 
         XmlNamespaceManager ns = new XmlNamespaceManager(doc.NameTable);
         ns.AddNamespace("z", "http://www.zenrezo.com/Projects_Detailed.xsd");

@@ -124,7 +124,7 @@ namespace Sytato.ZenreZo.WebServices.ClientUtilities
 		private void AddImageNode(string NodeName, string ImageFileName)
 		{
 			// Only empty strings are rejected here; a null path reaches ReadBinaryFile and makes
-			// it return false.
+			// it return false, as any file it cannot read does.
 			if (NodeName == string.Empty || ImageFileName == string.Empty)
 			{
 				throw new Exception("No file name given");
@@ -137,6 +137,10 @@ namespace Sytato.ZenreZo.WebServices.ClientUtilities
 				xmlWriter.WriteBase64(buff, 0, buff.Length);
 				xmlWriter.WriteEndElement();
 			}
+			else
+			{
+				throw new Exception("Unable to read file " + ImageFileName);
+			}
 		}
 
 		/// <summary>
@@ -148,11 +152,6 @@ namespace Sytato.ZenreZo.WebServices.ClientUtilities
 			xmlWriter.WriteEndDocument();
 			xmlWriter.Flush();
 			xmlWriter.Close();
-
-			StreamWriter sw = File.CreateText(@"C:\Temp\Testing.xml");
-			sw.Write(Encoding.UTF8.GetString(ms.ToArray()));
-			sw.Flush();
-			sw.Close();
 
 			return Encoding.UTF8.GetString(ms.ToArray());
 		}

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Xml;
 
 namespace Sytato.ZenreZo.Windows.Configuration
@@ -47,8 +48,8 @@ namespace Sytato.ZenreZo.Windows.Configuration
 			/// <param name="keyValue"></param>
 			public void AddKey(string key, string keyValue)
 			{    
-				// Every child of appSettings is expected to carry a key attribute; the same holds
-				// for every lookup in this class.
+				// Children of appSettings without a key attribute, such as comments, are passed
+				// over here and in every lookup in this class.
 				XmlNode appSettingsNode = xmlDoc.SelectSingleNode("configuration/appSettings");
 		    
 				// Duplicates are never added, and an existing key keeps its old value rather than
@@ -82,7 +83,7 @@ namespace Sytato.ZenreZo.Windows.Configuration
 					return;
 				}
 		    
-				foreach (XmlNode childNode in appSettingsNode)
+				foreach (XmlNode childNode in appSettingsNode.SelectNodes("*[@key]"))
 				{			   
 					if (childNode.Attributes["key"].Value == key)
 					{			      
@@ -106,7 +107,7 @@ namespace Sytato.ZenreZo.Windows.Configuration
 					return;
 				}
 				
-				foreach (XmlNode childNode in appSettingsNode)
+				foreach (XmlNode childNode in appSettingsNode.SelectNodes("*[@key]").Cast<XmlNode>().ToList())
 				{
 					if (childNode.Attributes["key"].Value == key)
 					{
@@ -128,7 +129,7 @@ namespace Sytato.ZenreZo.Windows.Configuration
 				// stored with an empty value both return string.Empty.
 				XmlNode appSettingsNode = xmlDoc.SelectSingleNode("configuration/appSettings");        
 				
-				foreach (XmlNode childNode in appSettingsNode)
+				foreach (XmlNode childNode in appSettingsNode.SelectNodes("*[@key]"))
 				{
 					if (childNode.Attributes["key"].Value == key)
 					{	   				   	
@@ -145,7 +146,7 @@ namespace Sytato.ZenreZo.Windows.Configuration
 	  
 			private bool KeyExists(string key, XmlNode appSettingsNode)
 			{
-				foreach (XmlNode childNode in appSettingsNode)
+				foreach (XmlNode childNode in appSettingsNode.SelectNodes("*[@key]"))
 				{
 					if (childNode.Attributes["key"].Value == key)
 					{
