@@ -73,6 +73,7 @@ public class FileTests
         Assert.Equal("1", found.SelectSingleNode("//*[local-name()='FileCount']").InnerText);
 
         Assert.Null(engine.GetFileList("Listing", "<All>", "", "", "", "Modesto", "", "", "", "", "", "", "", "", 0, "", ""));
+        Assert.Null(engine.GetFileList("Closing", "Cancelled", "", "", "", "Modesto", "", "", "", "", "", "", "", "", 0, "", ""));
         Assert.Null(engine.GetFileList("Closing", "Open", "", "", "", "Modesto", "", "", "", "", "", "Ann", "", "", 0, "", ""));
     }
 

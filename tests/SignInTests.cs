@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Sytato.ZenreZo.Windows.PrinterDriver.Engine;
 using Xunit;
@@ -29,6 +30,9 @@ public class SignInTests
     public void StartUpWithoutServerOffersTiffAndFlagsTheError()
     {
         standIn.Dispose();
+        // The error goes to an event log where the engine's source can't be made, as without admin rights:
+        // Mono's local event log in a folder that can't be created.
+        Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + Path.Combine(Path.GetTempFileName(), "log"));
         try
         {
             PrinterDriverEngine engine = new PrinterDriverEngine();
@@ -37,6 +41,7 @@ public class SignInTests
         }
         finally
         {
+            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", null);
             standIn.Start();
         }
     }

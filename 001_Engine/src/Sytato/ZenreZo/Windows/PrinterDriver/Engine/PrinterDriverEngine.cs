@@ -248,17 +248,17 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
                 stream = response.GetResponseStream();
                 reader = new System.IO.StreamReader(stream);
                 result = reader.ReadToEnd();
-
-                // These closes are skipped on an exception, so the streams are left to
-                // finalization.
-                response.Close();
-                stream.Close();
-                reader.Close();
             }
             catch (Exception httpError)
             {
                 WriteToLog(string.Format("Error within Method GetHttpResponse(){0}Error: {1}", Environment.NewLine, httpError.Message), EventLogEntryType.Error, true);
                 ErrorOccuredInDll = true;
+            }
+            finally
+            {
+                if (response != null) response.Close();
+                if (stream != null) stream.Close();
+                if (reader != null) reader.Close();
             }
 
             return result;
@@ -436,13 +436,19 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
 
                 string log = "Application";
 
-                // Creating an event source needs administrative rights. Without them this throws
-                // from inside the logger.
-                if (!EventLog.SourceExists(source))
-                    EventLog.CreateEventSource(source, log);
+                // Creating an event source needs administrative rights. Without them the entry is
+                // dropped, so the logger never throws into its caller.
+                try
+                {
+                    if (!EventLog.SourceExists(source))
+                        EventLog.CreateEventSource(source, log);
 
-                message = string.Format("Event at {0}{1}{1}{2}", System.DateTime.Now.ToLongTimeString(), Environment.NewLine, message);
-                EventLog.WriteEntry(source, message, eventType);
+                    message = string.Format("Event at {0}{1}{1}{2}", System.DateTime.Now.ToLongTimeString(), Environment.NewLine, message);
+                    EventLog.WriteEntry(source, message, eventType);
+                }
+                catch (Exception)
+                {
+                }
             }
         }
         #endregion
@@ -460,21 +466,25 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
             mtom.ClientCredentials.UserName.UserName = zenrezoLogin;
             mtom.ClientCredentials.UserName.Password = zenrezoPassword;
             FileStream fs = new FileStream(fileName, FileMode.Open);
-            // The stream is not closed if ImportDocument throws, or if Successful is null and
-            // .Value throws.
             fs.Position = 0;
 
             // ConvertToPdfSpecified follows convertToPdf, so false is simply left out of the
             // message and the service default applies.
-            ImportDocumentResponseParameters response = mtom.ImportDocument(new ImportDocumentParameters() { ConvertToPdf = convertToPdf, Description = documentDescription, ConvertToPdfSpecified = convertToPdf, PlaceHolderId = placeholderID, FileId = projectID, FileName = fileName, ImportCode = placeholderImportCode }, fs);
+            ImportDocumentResponseParameters response;
+            try
+            {
+                response = mtom.ImportDocument(new ImportDocumentParameters() { ConvertToPdf = convertToPdf, Description = documentDescription, ConvertToPdfSpecified = convertToPdf, PlaceHolderId = placeholderID, FileId = projectID, FileName = fileName, ImportCode = placeholderImportCode }, fs);
+            }
+            finally
+            {
+                fs.Close();
+            }
             if (response.Successful.Value == true)
             {
                 result = true;
-                fs.Close();
             }
             else
             {
-                fs.Close();
                 throw new Exception(response.ErrorMessage);
             }
             return result;
@@ -543,6 +553,18 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
                 case "Active":
                     request.FileStatusSpecified = true;
                     request.FileStatus = global::Engine.DordeRia.FileStatus.Active;
+                    break;
+                case "Withdrawn":
+                    request.FileStatusSpecified = true;
+                    request.FileStatus = global::Engine.DordeRia.FileStatus.Withdrawn;
+                    break;
+                case "Cancelled":
+                    request.FileStatusSpecified = true;
+                    request.FileStatus = global::Engine.DordeRia.FileStatus.Cancelled;
+                    break;
+                case "Expired":
+                    request.FileStatusSpecified = true;
+                    request.FileStatus = global::Engine.DordeRia.FileStatus.Expired;
                     break;
                 case "On Hold":
                     request.FileStatusSpecified = true;
@@ -1444,14 +1466,20 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
             httpWebRequestStreamWriter = null;
 
             httpWebResponse = httpWebRequest.GetResponse();
-            // The cookie from the PUT response replaces the stored one before the wrapper call
-            // uses it.
-            _ZenrezoCookie = GetCookieFromResponse(httpWebResponse);
+            try
+            {
+                // The cookie from the PUT response replaces the stored one before the wrapper call
+                // uses it.
+                _ZenrezoCookie = GetCookieFromResponse(httpWebResponse);
 
-            httpWebRequestStreamWriter = httpWebResponse.GetResponseStream();
-            httpWebResponseStreamReader = new System.IO.StreamReader(httpWebRequestStreamWriter);
-            result = httpWebResponseStreamReader.ReadToEnd();
-            httpWebResponse.Close();
+                httpWebRequestStreamWriter = httpWebResponse.GetResponseStream();
+                httpWebResponseStreamReader = new System.IO.StreamReader(httpWebRequestStreamWriter);
+                result = httpWebResponseStreamReader.ReadToEnd();
+            }
+            finally
+            {
+                httpWebResponse.Close();
+            }
 
             // Each value is escaped for the query string.
             string querystring = "?";
