@@ -63,9 +63,13 @@ namespace Sytato.ZenreZo.Windows.Registry
 			// Relative root is Software\ZenreZo\<ProductName>\<ProductVersion>, so each product
 			// version has its own settings.
 			if (this.isRelativeToApplication)
-				appReg = appReg.CreateSubKey(registryZenreZoRoot)
-					.CreateSubKey(Application.ProductName.ToString())
-					.CreateSubKey(Application.ProductVersion.ToString());
+			{
+				Microsoft.Win32.RegistryKey softwareReg = appReg;
+				appReg = softwareReg.CreateSubKey(registryZenreZoRoot + REG_DELIMITER
+					+ Application.ProductName.ToString() + REG_DELIMITER
+					+ Application.ProductVersion.ToString());
+				softwareReg.Close();
+			}
 			return appReg;
 		}
 
@@ -86,7 +90,9 @@ namespace Sytato.ZenreZo.Windows.Registry
 			if (keyPath != string.Empty)
 			{
 				//...then concatenate the remaining path for the value.
-				regKey = regKey.OpenSubKey(keyPath );
+				Microsoft.Win32.RegistryKey appReg = regKey;
+				regKey = appReg.OpenSubKey(keyPath );
+				appReg.Close();
 			}
 
 			if (regKey != null)
@@ -132,7 +138,9 @@ namespace Sytato.ZenreZo.Windows.Registry
 			if (keyPath != string.Empty)
 			{
 				// Creates any missing keys along keyPath.
-				regKey = regKey.CreateSubKey(keyPath);
+				Microsoft.Win32.RegistryKey appReg = regKey;
+				regKey = appReg.CreateSubKey(keyPath);
+				appReg.Close();
 			}
 
 			if (regKey != null)
@@ -174,7 +182,9 @@ namespace Sytato.ZenreZo.Windows.Registry
 			if (keyPath != string.Empty)
 			{
 				//...then concatenate the remaining path for the value.
-				regKey = regKey.OpenSubKey(keyPath, true);
+				Microsoft.Win32.RegistryKey appReg = regKey;
+				regKey = appReg.OpenSubKey(keyPath, true);
+				appReg.Close();
 			}
 			
 			if (regKey != null)
@@ -210,8 +220,10 @@ namespace Sytato.ZenreZo.Windows.Registry
 			if (keyPath != string.Empty)
 			{
 				RegistryKey regKey = OpenReg(); 
-				if (regKey.OpenSubKey(keyPath) != null)
+				RegistryKey subKey = regKey.OpenSubKey(keyPath);
+				if (subKey != null)
 				{
+					subKey.Close();
 					// Removes the key and every subkey below it. The existence check keeps a
 					// missing key from throwing.
 					regKey.DeleteSubKeyTree(keyPath);
@@ -235,6 +247,7 @@ namespace Sytato.ZenreZo.Windows.Registry
 				//Open the appReg
 				Microsoft.Win32.RegistryKey appReg = OpenReg() ;
 				regKey = appReg.OpenSubKey(keyPath);
+				appReg.Close();
 			}
 			return regKey;
 		}
