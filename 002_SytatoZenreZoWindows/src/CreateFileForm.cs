@@ -108,8 +108,8 @@ namespace Sytato.ZenreZo.Windows
                     { 
                         throw new Exception("Please select a Template.");
                     }
-                    if (!string.IsNullOrEmpty(SellingPriceTextBox.Text)) SellingPriceDouble = Convert.ToDouble(SellingPriceTextBox.Text);
-                    if (!string.IsNullOrEmpty(LoanAmountTextBox.Text)) LoanAmountDouble = Convert.ToDouble(LoanAmountTextBox.Text);
+                    SellingPriceDouble = string.IsNullOrEmpty(SellingPriceTextBox.Text) ? 0 : Convert.ToDouble(SellingPriceTextBox.Text);
+                    LoanAmountDouble = string.IsNullOrEmpty(LoanAmountTextBox.Text) ? 0 : Convert.ToDouble(LoanAmountTextBox.Text);
                     System.Xml.XmlDocument XmlDoc;
                     XmlDoc = referencedPrinterDriver.CreateNewFile(FileTypeStr, FileStatusStr, zenreZoTemplateId,
                         Address1TextBox.Text, Address2TextBox.Text, PropertyTypeComboBox.SelectedItem.ToString(),

@@ -187,7 +187,8 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver
 			string strUserName = txtZenreZoLogin.Text;
 			string strPassword = txtZenreZoPassword.Text;
 			bool LoginCorrect = false;
-			string ErrorText = String.Empty;
+			// Shown when the server refuses the credentials without an error of its own.
+			string ErrorText = "Please check your Username and Password and try again.";
 
 			// A modal dialog closes as soon as DialogResult is set to anything else. None keeps it
 			// open for a retry, and only the success path changes it.
