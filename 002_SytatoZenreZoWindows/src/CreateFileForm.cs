@@ -91,7 +91,6 @@ namespace Sytato.ZenreZo.Windows
             Cursor = Cursors.WaitCursor;
             try
             {
-                errMsg = string.Empty;
                 errMsg = ValidateForm();
                 if (errMsg == string.Empty)
                 {
@@ -118,8 +117,8 @@ namespace Sytato.ZenreZo.Windows
                         ContractAcceptDateTimePicker.Value);
                     // If the reply has no ZenreZoId node, InnerText throws. The error is shown
                     // and the dialog stays open without an OK result.
-                    System.Xml.XmlNode SpiXmlSingle = XmlDoc.SelectSingleNode("//*[local-name()='ZenreZoId']");
-                    CreatedFileZenreZoId = SpiXmlSingle.InnerText;
+                    System.Xml.XmlNode ZenreZoIdNode = XmlDoc.SelectSingleNode("//*[local-name()='ZenreZoId']");
+                    CreatedFileZenreZoId = ZenreZoIdNode.InnerText;
                     // Callers should read CreatedFileZenreZoId only after an OK result.
                     DialogResult = DialogResult.OK;
                     Close();

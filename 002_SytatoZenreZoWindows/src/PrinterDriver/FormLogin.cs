@@ -151,7 +151,7 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver
 			{
 				// An empty disabled box gets no new error, and any error it already has is left as
 				// it is.
-				if (Convert.ToBoolean(sender.Enabled) == true)
+				if (sender.Enabled)
 				{
 					errorProvider1.SetError(sender, errMessage);
 				}
@@ -200,9 +200,6 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver
 
                 try
                 {
-                    // Notify user we're waiting for login validation.
-                    Cursor = Cursors.WaitCursor;
-
                     LoginCorrect = referencedPrinterDriver.ValidateUserToken(null, txtZenreZoLogin.Text,
                         txtZenreZoPassword.Text, SCPDVersion);
 

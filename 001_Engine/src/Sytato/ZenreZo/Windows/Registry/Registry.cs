@@ -66,8 +66,8 @@ namespace Sytato.ZenreZo.Windows.Registry
 			{
 				Microsoft.Win32.RegistryKey softwareReg = appReg;
 				appReg = softwareReg.CreateSubKey(registryZenreZoRoot + REG_DELIMITER
-					+ Application.ProductName.ToString() + REG_DELIMITER
-					+ Application.ProductVersion.ToString());
+					+ Application.ProductName + REG_DELIMITER
+					+ Application.ProductVersion);
 				softwareReg.Close();
 			}
 			return appReg;

@@ -519,7 +519,7 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
             client.ClientCredentials.UserName.UserName = zenrezoLogin;
             client.ClientCredentials.UserName.Password = zenrezoPassword;
 
-            ExportFileListsResponse result = new ExportFileListsResponse();
+            ExportFileListsResponse result;
             ExportFileListRequest request = new ExportFileListRequest();
             switch (projectTypeID)
             {
@@ -656,8 +656,6 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
                     // returned XML.
                     result.SubmittedData = null;
                     string serializedObj = SerializeStandardObject(result, typeof(ExportFileListsResponse));
-                    MemoryStream ms = new System.IO.MemoryStream(Encoding.UTF8.GetBytes(serializedObj));
-                    XmlReader myReader = XmlReader.Create(ms);
                     XmlDocument myDoc = new XmlDocument();
                     myDoc.LoadXml(serializedObj);
                     return myDoc;
@@ -687,13 +685,10 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
             client.ClientCredentials.UserName.UserName = zenrezoLogin;
             client.ClientCredentials.UserName.Password = zenrezoPassword;
 
-            ExportTemplatesResponse result = new ExportTemplatesResponse();
-            result = client.ExportTemplates();
+            ExportTemplatesResponse result = client.ExportTemplates();
             if (result.Status == ServiceStatus.Successful)
             {
                 string serializedObj = SerializeStandardObject(result, typeof(ExportTemplatesResponse));
-                MemoryStream ms = new System.IO.MemoryStream(Encoding.UTF8.GetBytes(serializedObj));
-                XmlReader myReader = XmlReader.Create(ms);
                 XmlDocument myDoc = new XmlDocument();
                 myDoc.LoadXml(serializedObj);
                 return myDoc;
@@ -734,7 +729,7 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
         )
         {
             AssertIsValidated();
-            ImportFileResponse result = new ImportFileResponse();
+            ImportFileResponse result;
             // Any type other than "Closing" is created as a Listing file, including "Generic".
             if (FileTypeStr == "Closing")
             {
@@ -748,8 +743,6 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
             {
                 result.SubmittedData = null;
                 string serializedObj = SerializeStandardObject(result, typeof(ImportFileResponse));
-                MemoryStream ms = new System.IO.MemoryStream(Encoding.UTF8.GetBytes(serializedObj));
-                XmlReader myReader = XmlReader.Create(ms);
                 XmlDocument myDoc = new XmlDocument();
                 myDoc.LoadXml(serializedObj);
                 return myDoc;
@@ -1150,7 +1143,6 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
             XmlSerializer xs = new XmlSerializer(classType);
             XmlTextWriter xmlTextWriter = new XmlTextWriter(memoryStream, Encoding.UTF8);
             xs.Serialize(xmlTextWriter, pObject);
-            memoryStream = (MemoryStream)xmlTextWriter.BaseStream;
             UTF8Encoding encoding = new UTF8Encoding();
             xmlizedString = encoding.GetString(memoryStream.ToArray());
             if (xmlizedString.Length > 0)
@@ -1168,7 +1160,6 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
             XmlSerializer xs = new XmlSerializer(typeof(ExportFileListsResponse));
             XmlTextWriter xmlTextWriter = new XmlTextWriter(memoryStream, Encoding.UTF8);
             xs.Serialize(xmlTextWriter, myResponse);
-            memoryStream = (MemoryStream)xmlTextWriter.BaseStream;
             XmlReader result = XmlReader.Create(memoryStream);
             XmlDocument doc = new XmlDocument();
             XmlNode node = doc.ReadNode(result);
@@ -1188,9 +1179,8 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
             )
         {
             AssertIsValidated();
-            ImportFileResponse result = new ImportFileResponse();
             string zenreZoDocumentId = string.Empty;
-            result = CreateNewPlaceHolderFile(FileID, DividerName, DividerID, NewPlaceHolderName, NewImportCode);
+            ImportFileResponse result = CreateNewPlaceHolderFile(FileID, DividerName, DividerID, NewPlaceHolderName, NewImportCode);
 
             if (result.Status == ServiceStatus.Successful)
             {
@@ -1263,14 +1253,14 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
 
             if (!string.IsNullOrEmpty(FileID))
             {// Main file.
-                request.FileId = FileID.ToString();
+                request.FileId = FileID;
             }
             ImportDividerRequest[] dividersRequest = new ImportDividerRequest[1];
             ImportDividerRequest dividerRequest = new ImportDividerRequest();
             // Create new folder.
             if (!string.IsNullOrEmpty(DividerID))
             {
-                dividerRequest.DividerId = DividerID.ToString();
+                dividerRequest.DividerId = DividerID;
             }
             if (!string.IsNullOrEmpty(DividerName))
             {
@@ -1370,8 +1360,7 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
                 zenrezo.ClientCredentials.UserName.Password = TokenPassword;//UserToken as Password
             }
 
-            ValidateUserToken23Response result = new ValidateUserToken23Response();
-            result = zenrezo.ValidateUserToken23(userToken, SCPDVersion);
+            ValidateUserToken23Response result = zenrezo.ValidateUserToken23(userToken, SCPDVersion);
             isValidated = result.Validated;
 
             // Only null falls back to the service values. An empty username is sent as the token
@@ -1405,7 +1394,7 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
         /// This returns true only when there are no SSL policy errors, which is the same as default
         /// validation.
         /// </summary>
-        bool IgnoreCertificateErrorHandler
+        bool ValidateServerCertificate
        (
             Object sender,
             X509Certificate certificate,
@@ -1435,7 +1424,7 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
             WebResponse httpWebResponse = null;
             StreamReader httpWebResponseStreamReader = null;
             FileStream fileToUpload = null;
-            Stream httpWebRequestStreamWriter = null;
+            Stream httpStream = null;
             byte[] httpEntity = null;
             string result = string.Empty;
 
@@ -1460,10 +1449,10 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
                 httpWebRequest.CookieContainer.Add(_ZenrezoCookie);
             }
 
-            httpWebRequestStreamWriter = httpWebRequest.GetRequestStream();
-            httpWebRequestStreamWriter.Write(httpEntity, 0, httpEntity.Length);
-            httpWebRequestStreamWriter.Close();
-            httpWebRequestStreamWriter = null;
+            httpStream = httpWebRequest.GetRequestStream();
+            httpStream.Write(httpEntity, 0, httpEntity.Length);
+            httpStream.Close();
+            httpStream = null;
 
             httpWebResponse = httpWebRequest.GetResponse();
             try
@@ -1472,8 +1461,8 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
                 // uses it.
                 _ZenrezoCookie = GetCookieFromResponse(httpWebResponse);
 
-                httpWebRequestStreamWriter = httpWebResponse.GetResponseStream();
-                httpWebResponseStreamReader = new System.IO.StreamReader(httpWebRequestStreamWriter);
+                httpStream = httpWebResponse.GetResponseStream();
+                httpWebResponseStreamReader = new System.IO.StreamReader(httpStream);
                 result = httpWebResponseStreamReader.ReadToEnd();
             }
             finally
@@ -1524,33 +1513,28 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
 
         public bool VerifyDotNetVersion()
         {
-            string result = string.Empty;
-            result = GetHttpResponse(versionCheckUrl);
+            string result = GetHttpResponse(versionCheckUrl);
             // Only an exact match counts. An empty reply from a failed request gives false.
-            return Convert.ToBoolean((result == Application.ProductVersion.ToString()));
+            return result == Application.ProductVersion;
         }
 
         public string GetDPAPIEntropyKey()
         {
-            string result = string.Empty;
-            result = GetHttpResponse(entropyKeyUrl);
-            return result;
+            return GetHttpResponse(entropyKeyUrl);
         }
 
         public bool VerifyUploadViaHttpVersion()
         {
-            string result = string.Empty;
-            result = GetHttpResponse(uploadViaHttpVersionPath);
-            return Convert.ToBoolean((result == uploadViaHttpVersionExpected));
+            string result = GetHttpResponse(uploadViaHttpVersionPath);
+            return result == uploadViaHttpVersionExpected;
         }
 
         public bool VerifyUploadViaHttpPdfConversion()
         {
-            string result = string.Empty;
-            result = GetHttpResponse(uploadViaHttpPdfCheckPath);
+            string result = GetHttpResponse(uploadViaHttpPdfCheckPath);
             // The server must reply with exactly "true". Whitespace or different case turns PDF
             // off.
-            isAvailablePdfConversion = Convert.ToBoolean((result == uploadViaHttpVersionPdfCheckExpected));
+            isAvailablePdfConversion = result == uploadViaHttpVersionPdfCheckExpected;
 
             if (isAvailablePdfConversion)
                 availableFormats = "TIFF,PDF".Split(',');
@@ -1662,8 +1646,7 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
             request.FileId = projectID;
             request.IncludeDocDividersAndPlaceHolders = true;
             request.IncludeDocDividersAndPlaceHoldersSpecified = true;
-            ExportFileResponse response = new ExportFileResponse();
-            response = export.ExportFile(request);
+            ExportFileResponse response = export.ExportFile(request);
 
             // NotSet is treated as a failure with no errors. Any other non-success status reads
             // only the first error, and that throws if Errors is empty.
@@ -1682,9 +1665,9 @@ namespace Sytato.ZenreZo.Windows.PrinterDriver.Engine
             // NullReferenceException.
             if (response.Dividers.Dividers.GetLength(0) > 0)
             {
-                string test = SerializeStandardObject(response.Dividers, typeof(ExportDocDividersResponse));
+                string serializedObj = SerializeStandardObject(response.Dividers, typeof(ExportDocDividersResponse));
                 xd = new XmlDocument();
-                xd.LoadXml(test);
+                xd.LoadXml(serializedObj);
             }
 
             return xd;
