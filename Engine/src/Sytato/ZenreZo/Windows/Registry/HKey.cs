@@ -1,5 +1,4 @@
-using System; using System.Collections.Generic; using System.Text;
-	namespace Sytato.ZenreZo.Windows.Registry
+namespace Sytato.ZenreZo.Windows.Registry
 {
     #region Enums
 	/// <summary>
